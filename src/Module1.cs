@@ -1012,22 +1012,19 @@ internal partial class Module1
 	internal static bool alf()
 	{
 		// True when any reason has been recorded, meaning the value is not uint.MaxValue.
-		int num = ((__native_dllmain_reason != uint.MaxValue) ? 1 : 0);
-		return num != 0;
+		return __native_dllmain_reason != uint.MaxValue;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool alg()
 	{
-		int num = ((__native_dllmain_reason == 1) ? 1 : 0);
-		return num != 0;
+		return __native_dllmain_reason == 1;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool alh()
 	{
-		int num = ((__native_dllmain_reason == 0) ? 1 : 0);
-		return num != 0;
+		return __native_dllmain_reason == 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -1038,8 +1035,7 @@ internal partial class Module1
 		{
 			return true;
 		}
-		int num = ((__native_dllmain_reason != 1 && __native_dllmain_reason != 0) ? 1 : 0);
-		return num != 0;
+		return __native_dllmain_reason != 1 && __native_dllmain_reason != 0;
 	}
 
 	internal static void alj(Exception innerException, Exception nestedException)
@@ -1172,8 +1168,7 @@ internal partial class Module1
 			// Only the first caller to swap 0 for 1 gets 0 back. The body runs at most once until
 			// alw resets aat to 0, even if the unload event fires on several threads or more than
 			// once.
-			int num = Interlocked.Exchange(ref aat, 1);
-			if (num == 0)
+			if (Interlocked.Exchange(ref aat, 1) == 0)
 			{
 				// The decrement happens before the exit callbacks, and only the caller that brings
 				// abb to 0 runs aml afterwards. Example: with abb at 2, the first pass leaves 1
@@ -1341,8 +1336,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool anb()
 	{
-		int num = ((amz() != null) ? 1 : 0);
-		return num != 0;
+		return amz() != null;
 	}
 
 	[SecurityCritical]
@@ -1444,11 +1438,10 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal unsafe static int _initatexit_m()
 	{
-		bool flag = true;
 		int result = 0;
 		// anj raises the lock reference count on every call and reports whether the lock object
 		// exists. The list is allocated only when it does; otherwise 0 is returned.
-		if (anj() == flag)
+		if (anj())
 		{
 			// 256 bytes hold 32 function pointers at 8 bytes each, matching the capacity of 32 set
 			// below. Pointers are stored as 64-bit values throughout this class.
@@ -1469,9 +1462,8 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal unsafe static int _initatexit_app_domain()
 	{
-		bool flag = true;
 		// Unlike _initatexit_m, this returns 1 whether or not the list was allocated.
-		if (anj() == flag)
+		if (anj())
 		{
 			IntPtr intPtr = Marshal.AllocHGlobal(256);
 			__onexitbegin_app_domain = (delegate*<void>*)EncodePointer(intPtr.ToPointer());
