@@ -840,7 +840,7 @@ internal partial class Module1
 	internal unsafe static std.exception_ptr* aer(std.exception_ptr* e, std.exception_ptr* _Rhs)
 	{
 		// e receives a copy of _Rhs and is returned so calls can be chained.
-		__ExceptionPtrCopy((void*)e, (void*)_Rhs);
+		__ExceptionPtrCopy(e, _Rhs);
 		return e;
 	}
 
@@ -1317,7 +1317,7 @@ internal partial class Module1
 		if (adn != null)
 		{
 			IntPtr value = new IntPtr(adn);
-			return (ValueType)GCHandle.FromIntPtr(value);
+			return GCHandle.FromIntPtr(value);
 		}
 		return null;
 	}
@@ -1449,7 +1449,7 @@ internal partial class Module1
 			// The list start is stored encoded, so any reader must pass it through DecodePointer
 			// before dereferencing. Start and end hold the same encoded value, so the list begins
 			// empty.
-			adk = (delegate*<void>*)EncodePointer(intPtr.ToPointer());
+			adk = EncodePointer(intPtr.ToPointer());
 			adl = adk;
 			// Capacity is counted in entries, not bytes.
 			adj = 32uL;
@@ -1466,7 +1466,7 @@ internal partial class Module1
 		if (anj())
 		{
 			IntPtr intPtr = Marshal.AllocHGlobal(256);
-			__onexitbegin_app_domain = (delegate*<void>*)EncodePointer(intPtr.ToPointer());
+			__onexitbegin_app_domain = EncodePointer(intPtr.ToPointer());
 			__onexitend_app_domain = __onexitbegin_app_domain;
 			// 32 entries × 8 bytes = the 256 bytes just allocated.
 			__exit_list_size_app_domain = 32uL;
