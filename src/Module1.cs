@@ -959,8 +959,7 @@ internal partial class Module1
 		// The handle keeps obj reachable until aku frees it. Its value is written into the first 8
 		// bytes at p_result, overwriting what was there. A handle already in that slot is no
 		// longer reachable through it and is not freed.
-		IntPtr intPtr = (IntPtr)GCHandle.Alloc(obj);
-		*(long*)p_result = (long)intPtr.ToPointer();
+		*(long*)p_result = (long)GCHandle.ToIntPtr(GCHandle.Alloc(obj));
 		return p_result;
 	}
 
@@ -971,9 +970,8 @@ internal partial class Module1
 		// The slot must hold a live handle from akt. Afterwards it is zeroed so it no longer names
 		// the freed handle. Reading or freeing it again throws, because a zero value cannot be
 		// cast back to a GCHandle.
-		IntPtr ptr = new IntPtr(*(long*)p_pThis);
-		GCHandle gCHandle = (GCHandle)ptr;
-		gCHandle.Free();
+		GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(long*)p_pThis));
+		handle.Free();
 		*(long*)p_pThis = 0L;
 	}
 
@@ -981,9 +979,8 @@ internal partial class Module1
 	internal unsafe static object akv(gv* p_pThis)
 	{
 		// Returns the target without changing ownership; the handle stays allocated.
-		IntPtr ptr = new IntPtr(*(long*)p_pThis);
-		GCHandle gCHandle = (GCHandle)ptr;
-		return gCHandle.Target;
+		GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(long*)p_pThis));
+		return handle.Target;
 	}
 
 	[SecuritySafeCritical]
@@ -992,8 +989,7 @@ internal partial class Module1
 	{
 		// Allocates a handle with a null target, so the slot is valid for a later target
 		// assignment through alc.
-		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
-		*(long*)p_result = (long)intPtr.ToPointer();
+		*(long*)p_result = (long)GCHandle.ToIntPtr(GCHandle.Alloc(null));
 		return p_result;
 	}
 
@@ -1002,9 +998,8 @@ internal partial class Module1
 		// Copies the target object, not the handle. Both slots keep their own handles, which now
 		// refer to the same object, and each must still be freed separately.
 		object obj = akv(p_rhs);
-		IntPtr ptr = new IntPtr(*(long*)p_pThis);
-		GCHandle gCHandle = (GCHandle)ptr;
-		gCHandle.Target = obj;
+		GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(long*)p_pThis));
+		handle.Target = obj;
 		return p_pThis;
 	}
 
@@ -1273,8 +1268,7 @@ internal partial class Module1
 	{
 		// The handle starts with a null target. amt later stores the stage message and amu reads
 		// it.
-		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
-		*(long*)p_pThis = (long)intPtr.ToPointer();
+		*(long*)p_pThis = (long)GCHandle.ToIntPtr(GCHandle.Alloc(null));
 		return p_pThis;
 	}
 
@@ -1282,10 +1276,9 @@ internal partial class Module1
 	[SecurityCritical]
 	internal unsafe static void ams(ho* p_pThis)
 	{
-		IntPtr ptr = new IntPtr(*(long*)p_pThis);
-		GCHandle gCHandle = (GCHandle)ptr;
+		GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(long*)p_pThis));
 		// Counterpart of amr. Afterwards the slot is zero, and amt or amu on it would throw.
-		gCHandle.Free();
+		handle.Free();
 		*(long*)p_pThis = 0L;
 	}
 
@@ -1293,19 +1286,17 @@ internal partial class Module1
 	[SecurityCritical]
 	internal unsafe static ho* amt(ho* p_pThis, string message)
 	{
-		IntPtr ptr = new IntPtr(*(long*)p_pThis);
-		GCHandle gCHandle = (GCHandle)ptr;
-		gCHandle.Target = message;
+		GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(long*)p_pThis));
+		handle.Target = message;
 		return p_pThis;
 	}
 
 	[SecuritySafeCritical]
 	internal unsafe static string amu(ho* p_pThis)
 	{
-		IntPtr ptr = new IntPtr(*(long*)p_pThis);
-		GCHandle gCHandle = (GCHandle)ptr;
+		GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(long*)p_pThis));
 		// The target is the string last set by amt, or null if amt was never called.
-		return (string)gCHandle.Target;
+		return (string)handle.Target;
 	}
 
 	[SecurityCritical]
