@@ -204,7 +204,7 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal unsafe static int _atexit_m(delegate*<void> func)
 	{
-		bool flag = anh();
+		bool locked = anh();
 		try
 		{
 			void** first = (void**)DecodePointer(adk);
@@ -221,7 +221,7 @@ internal partial class Module1
 		}
 		finally
 		{
-			if (flag)
+			if (locked)
 			{
 				ani();
 			}

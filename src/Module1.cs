@@ -891,12 +891,12 @@ internal partial class Module1
 
 	internal unsafe static void agx(PG_ManagedFacade* p_pThis, PC_String* p_sMessage, PC_String* p_sCaption)
 	{
-		// new String(sbyte*) reads up to the first zero byte and decodes with the system's default
+		// new string(sbyte*) reads up to the first zero byte and decodes with the system's default
 		// ANSI code page. Characters outside that page do not survive the conversion.
-		String lhs = new String(asj(p_sMessage));
-		String lhs2 = new String(asj(p_sCaption));
+		string message = new string(asj(p_sMessage));
+		string caption = new string(asj(p_sCaption));
 		// MessageBox.Show blocks the calling thread until the user closes the dialog.
-		System.Windows.Forms.MessageBox.Show(lhs, lhs2);
+		System.Windows.Forms.MessageBox.Show(message, caption);
 	}
 
 	internal unsafe static bd* ahc(bd* p_vector_deleting_destructor)
@@ -1168,9 +1168,9 @@ internal partial class Module1
 				// The decrement happens before the exit callbacks, and only the caller that brings
 				// abb to 0 runs aml afterwards. Example: with abb at 2, the first pass leaves 1
 				// and skips aml; the second leaves 0 and runs it.
-				bool flag = Interlocked.Decrement(ref abb) == 0;
+				bool lastDomain = Interlocked.Decrement(ref abb) == 0;
 				amj();
-				if (flag)
+				if (lastDomain)
 				{
 					aml();
 				}
@@ -1187,9 +1187,9 @@ internal partial class Module1
 		{
 			// Same decrement-then-callbacks order as amm, used when loading fails after abb was
 			// raised.
-			bool flag = Interlocked.Decrement(ref abb) == 0;
+			bool lastDomain = Interlocked.Decrement(ref abb) == 0;
 			amj();
-			if (flag)
+			if (lastDomain)
 			{
 				aml();
 			}
@@ -1224,7 +1224,7 @@ internal partial class Module1
 	{
 		// Records whether abb has been incremented. A failure before the increment must not
 		// decrement a count it never raised.
-		bool flag = false;
+		bool countRaised = false;
 		RuntimeHelpers.PrepareConstrainedRegions();
 		try
 		{
@@ -1232,7 +1232,7 @@ internal partial class Module1
 			// amu reads it back, so the thrown ModuleLoadException names the last stage reached.
 			// Each stage method overwrites it before doing its own work.
 			amt((ho*)p_pThis, "The C++ module failed to load.\n");
-			// The empty try with the work in finally makes the increment and the flag update one
+			// The empty try with the work in finally makes the increment and the countRaised update one
 			// step that a thread abort cannot split. The catch below therefore undoes the count
 			// exactly when it was raised.
 			RuntimeHelpers.PrepareConstrainedRegions();
@@ -1242,7 +1242,7 @@ internal partial class Module1
 			finally
 			{
 				Interlocked.Increment(ref abb);
-				flag = true;
+				countRaised = true;
 			}
 			// ami runs only after abb has been raised, so a failure inside it is rolled back
 			// through amn.
@@ -1250,7 +1250,7 @@ internal partial class Module1
 		}
 		catch (Exception innerException)
 		{
-			if (flag)
+			if (countRaised)
 			{
 				// Rolls back the count and runs the exit callbacks only when the increment above
 				// took place.
