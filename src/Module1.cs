@@ -854,39 +854,39 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static void* aey(dk* p_vector_deleting_destructor, uint flags)
+	internal unsafe static void* aey(dk* p_pThis, uint flags)
 	{
 		// Runs the teardown first, then frees the storage only when bit 0 of flags is set.
 		// Example: flags 1 tears down and frees; flags 0 tears down and the caller keeps the
 		// memory. After a free, the returned pointer must not be dereferenced.
-		ahn(p_vector_deleting_destructor);
+		ahn(p_pThis);
 		if ((flags & 1) != 0)
 		{
-			delete(p_vector_deleting_destructor);
+			delete(p_pThis);
 		}
-		return p_vector_deleting_destructor;
+		return p_pThis;
 	}
 
-	internal unsafe static void* agq(PG_EditorCalculations* p_vector_deleting_destructor, uint flags)
+	internal unsafe static void* agq(PG_EditorCalculations* p_pThis, uint flags)
 	{
 		// Same order and flag rule as aey: teardown always, free only when bit 0 is set.
-		aot(p_vector_deleting_destructor);
+		aot(p_pThis);
 		if ((flags & 1) != 0)
 		{
-			delete(p_vector_deleting_destructor);
+			delete(p_pThis);
 		}
-		return p_vector_deleting_destructor;
+		return p_pThis;
 	}
 
-	internal unsafe static void* agt(PG_InterpolationEditorDialogManager* p_vector_deleting_destructor, uint flags)
+	internal unsafe static void* agt(PG_InterpolationEditorDialogManager* p_pThis, uint flags)
 	{
 		// Same order and flag rule as aey: teardown always, free only when bit 0 is set.
-		ajy(p_vector_deleting_destructor);
+		ajy(p_pThis);
 		if ((flags & 1) != 0)
 		{
-			delete(p_vector_deleting_destructor);
+			delete(p_pThis);
 		}
-		return p_vector_deleting_destructor;
+		return p_pThis;
 	}
 
 	internal unsafe static void agx(PG_ManagedFacade* p_pThis, PC_String* p_sMessage, PC_String* p_sCaption)
@@ -899,43 +899,43 @@ internal partial class Module1
 		System.Windows.Forms.MessageBox.Show(message, caption);
 	}
 
-	internal unsafe static bd* ahc(bd* p_vector_deleting_destructor)
+	internal unsafe static bd* ahc(bd* p_pThis)
 	{
-		return p_vector_deleting_destructor;
+		return p_pThis;
 	}
 
-	internal unsafe static void ahd(bd* p_vector_deleting_destructor)
-	{
-	}
-
-	internal unsafe static bc* ahe(bc* p_vector_deleting_destructor)
-	{
-		return p_vector_deleting_destructor;
-	}
-
-	internal unsafe static void ahf(bc* p_vector_deleting_destructor)
+	internal unsafe static void ahd(bd* p_pThis)
 	{
 	}
 
-	internal unsafe static dx* ahg(dx* p_vector_deleting_destructor)
+	internal unsafe static bc* ahe(bc* p_pThis)
 	{
-		return p_vector_deleting_destructor;
+		return p_pThis;
 	}
 
-	internal unsafe static void ahh(dx* p_vector_deleting_destructor)
-	{
-	}
-
-	internal unsafe static void aib(ec* p_vector_deleting_destructor)
+	internal unsafe static void ahf(bc* p_pThis)
 	{
 	}
 
-	internal unsafe static bs* ajc(bs* p_vector_deleting_destructor)
+	internal unsafe static dx* ahg(dx* p_pThis)
 	{
-		return p_vector_deleting_destructor;
+		return p_pThis;
 	}
 
-	internal unsafe static void ajd(bs* p_vector_deleting_destructor)
+	internal unsafe static void ahh(dx* p_pThis)
+	{
+	}
+
+	internal unsafe static void aib(ec* p_pThis)
+	{
+	}
+
+	internal unsafe static bs* ajc(bs* p_pThis)
+	{
+		return p_pThis;
+	}
+
+	internal unsafe static void ajd(bs* p_pThis)
 	{
 	}
 
