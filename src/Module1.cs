@@ -1232,7 +1232,7 @@ internal partial class Module1
 			// amu reads it back, so the thrown ModuleLoadException names the last stage reached.
 			// Each stage method overwrites it before doing its own work.
 			amt((ho*)p_pThis, "The C++ module failed to load.\n");
-			// The empty try with the work in finally makes the increment and the countRaised update one
+			// The empty try with the work in finally makes both updates below one
 			// step that a thread abort cannot split. The catch below therefore undoes the count
 			// exactly when it was raised.
 			RuntimeHelpers.PrepareConstrainedRegions();
