@@ -1307,8 +1307,7 @@ internal partial class Module1
 		// is returned boxed, so callers unbox it before use.
 		if (adn != null)
 		{
-			IntPtr value = new IntPtr(adn);
-			return GCHandle.FromIntPtr(value);
+			return GCHandle.FromIntPtr(new IntPtr(adn));
 		}
 		return null;
 	}
